@@ -1,0 +1,6 @@
+namespace SCM.Contract.ConvertValue.KPI
+{
+    public interface ITimeBetweenConvert
+    {
+    }
+}

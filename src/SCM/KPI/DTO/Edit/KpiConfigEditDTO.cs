@@ -1,0 +1,6 @@
+namespace SCM.KPI.DTO.Edit
+{
+    public class KpiConfigEditDTO
+    {
+    }
+}

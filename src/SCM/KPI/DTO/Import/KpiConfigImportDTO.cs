@@ -1,0 +1,6 @@
+namespace SCM.KPI.DTO.Import
+{
+    public class KpiConfigImportDTO
+    {
+    }
+}

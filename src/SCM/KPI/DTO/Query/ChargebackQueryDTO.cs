@@ -1,0 +1,6 @@
+namespace SCM.KPI.DTO.Query
+{
+    public class ChargebackQueryDTO
+    {
+    }
+}
