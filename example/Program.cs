@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.KPI.IService.Proxy;
 
@@ -22,16 +23,17 @@ namespace Example
             }
             if (args[0] == "Activate")
             {
+                var kpi = KpiProxy.GetInstance();
                 try
                 {
-                    KpiProxy.GetInstance().Activate();
+                    kpi.Activate();
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
                     return 1;
                 }
-                Console.WriteLine("The KPI service answered at " + (Environment.GetEnvironmentVariable("REMOTE_PROXY_URL") ?? "http://localhost:5080/"));
+                Console.WriteLine("The KPI service answered at " + ((IClientChannel)kpi).RemoteAddress.Uri);
                 return 0;
             }
 
