@@ -29,6 +29,17 @@ namespace SCM.Contract.KPI.IService.Tests
         }
 
         [Fact]
+        public void DeleteKpiConfigChargebackIsSentToTheServer()
+        {
+            string address = FreeLoopbackAddress();
+            using HttpListener server = KpiServer.Program.Start(address);
+            Environment.SetEnvironmentVariable("REMOTE_PROXY_URL", address);
+
+            var fault = Assert.Throws<FaultException>(() => KpiProxy.GetInstance().DeleteKPIConfigChargeback("G1", "1,2"));
+            Assert.Contains("IKpiService/DeleteKPIConfigChargeback", fault.Message);
+        }
+
+        [Fact]
         public void ActivateThrowsWhenNothingListens()
         {
             Environment.SetEnvironmentVariable("REMOTE_PROXY_URL", FreeLoopbackAddress());

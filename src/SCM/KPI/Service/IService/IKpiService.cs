@@ -308,6 +308,7 @@ namespace SCM.KPI.Service.IService
         /// <summary>
         /// The line IDs are packed into one string, as in DeleteChargeback.
         /// </summary>
+        [OperationContract]
         void DeleteKPIConfigChargeback(string gid,string lineIDs);
 
         /// <summary>
