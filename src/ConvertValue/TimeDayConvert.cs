@@ -17,14 +17,14 @@ namespace SCM.Contract.KPI.IService.ConvertValue
             // "31" that some months do not have.
             for (int i = 1; i <= 31; i++)
             {
-                string do_i = i.ToString();
+                string day = i.ToString();
                 // Days below ten get a leading zero so every key has two characters. For example,
                 // 7 becomes "07", which matches two-digit day strings and sorts in order as text.
                 if (i <= 9)
                 {
-                    do_i = "0" + do_i;
+                    day = "0" + day;
                 }
-                dict.Add(do_i, do_i);
+                dict.Add(day, day);
             }
 
 
